@@ -12,11 +12,9 @@ namespace Rainy_Mood_Standalone {
     public partial class MainWindow : Window {
         public MainWindow() {
             InitializeComponent();
-            // The media files are resolved against the current working directory, which can differ
-            // from the program's folder.
-            this.Icon = new BitmapImage(new Uri(Directory.GetCurrentDirectory() + "\\favicon.ico"));
-            this.player.Source = new Uri(Directory.GetCurrentDirectory() + "\\original.mp4");
-            this.sound.Source = new Uri(Directory.GetCurrentDirectory() + "\\RainyMood.mp3");
+            this.Icon = new BitmapImage(new Uri(AppDomain.CurrentDomain.BaseDirectory + "favicon.ico"));
+            this.player.Source = new Uri(AppDomain.CurrentDomain.BaseDirectory + "original.mp4");
+            this.sound.Source = new Uri(AppDomain.CurrentDomain.BaseDirectory + "RainyMood.mp3");
         }
 
         private void player_MediaEnded(object sender, RoutedEventArgs e) {
