@@ -30,10 +30,10 @@ namespace Rainy_Mood_Standalone {
             // between Play and Pause pauses or resumes the media without calling Play() or
             // Pause().
             if (player.LoadedBehavior == MediaState.Play) {
-               player.LoadedBehavior = MediaState.Pause;
+                player.LoadedBehavior = MediaState.Pause;
             }
             else {
-               player.LoadedBehavior = MediaState.Play;
+                player.LoadedBehavior = MediaState.Play;
             }
 
             // The sound is toggled by its own state rather than the video's, so both stay paused
